@@ -1,0 +1,472 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace KNewB
+{
+	public partial class Form1 : Form
+	{
+		private void btnStop_Click(System.Object sender, System.EventArgs e)
+		{
+			if (WebBrowser1.Visible)
+			{
+				WebBrowser1.Stop();
+			}
+			else if (WebBrowser2.Visible)
+			{
+				WebBrowser2.Stop();
+			}
+			else if (WebBrowser3.Visible)
+			{
+				WebBrowser3.Stop();
+			}
+			else if (WebBrowser4.Visible)
+			{
+				WebBrowser4.Stop();
+			}
+			else if (WebBrowser5.Visible)
+			{
+				WebBrowser5.Stop();
+			}
+			else if (WebBrowser6.Visible)
+			{
+				WebBrowser6.Stop();
+			}
+			else if (WebBrowser7.Visible)
+			{
+				WebBrowser7.Stop();
+			}
+		}
+
+		private void btnRefresh_Click(System.Object sender, System.EventArgs e)
+		{
+			if (WebBrowser1.Visible)
+			{
+				WebBrowser1.Refresh();
+			}
+			else if (WebBrowser2.Visible)
+			{
+				WebBrowser2.Refresh();
+			}
+			else if (WebBrowser3.Visible)
+			{
+				WebBrowser3.Refresh();
+			}
+			else if (WebBrowser4.Visible)
+			{
+				WebBrowser4.Refresh();
+			}
+			else if (WebBrowser5.Visible)
+			{
+				WebBrowser5.Refresh();
+			}
+			else if (WebBrowser6.Visible)
+			{
+				WebBrowser6.Refresh();
+			}
+			else if (WebBrowser7.Visible)
+			{
+				WebBrowser7.Refresh();
+			}
+		}
+
+		private void btnGo_Click()
+		{
+			if (WebBrowser1.Visible)
+			{
+				WebBrowser1.Navigate(ComboBox1.Text);
+			}
+			else if (WebBrowser2.Visible)
+			{
+				WebBrowser2.Navigate(ComboBox1.Text);
+			}
+			else if (WebBrowser3.Visible)
+			{
+				WebBrowser3.Navigate(ComboBox1.Text);
+			}
+			else if (WebBrowser4.Visible)
+			{
+				WebBrowser4.Navigate(ComboBox1.Text);
+			}
+			else if (WebBrowser5.Visible)
+			{
+				WebBrowser5.Navigate(ComboBox1.Text);
+			}
+			else if (WebBrowser6.Visible)
+			{
+				WebBrowser6.Navigate(ComboBox1.Text);
+			}
+			else if (WebBrowser7.Visible)
+			{
+				WebBrowser7.Navigate(ComboBox1.Text);
+			}
+		}
+
+		private void WebBrowser1_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser1.Visible)
+			{
+				ComboBox1.Text = WebBrowser1.Url.ToString();
+				Text = WebBrowser1.Url.ToString();
+				TabPage1.Text = WebBrowser1.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser2_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser2.Visible)
+			{
+				ComboBox1.Text = WebBrowser2.Url.ToString();
+				Text = WebBrowser2.Url.ToString();
+				TabPage2.Text = WebBrowser2.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser3_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser3.Visible)
+			{
+				ComboBox1.Text = WebBrowser3.Url.ToString();
+				Text = WebBrowser3.Url.ToString();
+				TabPage3.Text = WebBrowser3.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser4_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser4.Visible)
+			{
+				ComboBox1.Text = WebBrowser4.Url.ToString();
+				Text = WebBrowser4.Url.ToString();
+				TabPage4.Text = WebBrowser4.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser5_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser5.Visible)
+			{
+				ComboBox1.Text = WebBrowser5.Url.ToString();
+				Text = WebBrowser5.Url.ToString();
+				TabPage5.Text = WebBrowser5.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser6_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser6.Visible)
+			{
+				ComboBox1.Text = WebBrowser6.Url.ToString();
+				Text = WebBrowser6.Url.ToString();
+				TabPage6.Text = WebBrowser6.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser7_DocumentCompleted(System.Object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+		{
+			if (WebBrowser7.Visible)
+			{
+				ComboBox1.Text = WebBrowser7.Url.ToString();
+				Text = WebBrowser7.Url.ToString();
+				TabPage7.Text = WebBrowser7.DocumentTitle;
+			}
+		}
+
+		private void WebBrowser1_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser1.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void WebBrowser2_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser2.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void WebBrowser3_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser3.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void WebBrowser4_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser4.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void WebBrowser5_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser5.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void WebBrowser6_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser6.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void WebBrowser7_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
+		{
+			ProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
+			ProgressBar1.Value = Math.Max(ProgressBar1.Minimum, Math.Min(ProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
+			Label4.Text = WebBrowser7.StatusText;
+			Label5.Text = string.Format("{0:hh:mm:ss tt}", DateTime.Now);
+		}
+
+		private void Button1_Click(System.Object sender, System.EventArgs e)
+		{
+			object url = "http://www.nickjr.com/";
+
+			if (WebBrowser1.Visible)
+			{
+				object[] argsArray = new object[] { url };
+				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
+				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+			}
+			else if (WebBrowser2.Visible)
+			{
+				object[] argsArray1 = new object[] { url };
+				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
+				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+			}
+			else if (WebBrowser3.Visible)
+			{
+				object[] argsArray2 = new object[] { url };
+				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
+				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+			}
+			else if (WebBrowser4.Visible)
+			{
+				object[] argsArray3 = new object[] { url };
+				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
+				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+			}
+			else if (WebBrowser5.Visible)
+			{
+				object[] argsArray4 = new object[] { url };
+				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
+				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+			}
+			else if (WebBrowser6.Visible)
+			{
+				object[] argsArray5 = new object[] { url };
+				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
+				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+			}
+			else if (WebBrowser7.Visible)
+			{
+				object[] argsArray6 = new object[] { url };
+				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
+				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+			}
+		}
+
+		private void Button2_Click(System.Object sender, System.EventArgs e)
+		{
+			object url = "http://pbskids.org/";
+
+			if (WebBrowser1.Visible)
+			{
+				object[] argsArray = new object[] { url };
+				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
+				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+			}
+			else if (WebBrowser2.Visible)
+			{
+				object[] argsArray1 = new object[] { url };
+				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
+				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+			}
+			else if (WebBrowser3.Visible)
+			{
+				object[] argsArray2 = new object[] { url };
+				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
+				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+			}
+			else if (WebBrowser4.Visible)
+			{
+				object[] argsArray3 = new object[] { url };
+				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
+				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+			}
+			else if (WebBrowser5.Visible)
+			{
+				object[] argsArray4 = new object[] { url };
+				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
+				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+			}
+			else if (WebBrowser6.Visible)
+			{
+				object[] argsArray5 = new object[] { url };
+				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
+				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+			}
+			else if (WebBrowser7.Visible)
+			{
+				object[] argsArray6 = new object[] { url };
+				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
+				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+			}
+		}
+
+		private void Button3_Click(System.Object sender, System.EventArgs e)
+		{
+			object url = "http://www.sesamestreet.org/home";
+
+			if (WebBrowser1.Visible)
+			{
+				object[] argsArray = new object[] { url };
+				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
+				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+			}
+			else if (WebBrowser2.Visible)
+			{
+				object[] argsArray1 = new object[] { url };
+				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
+				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+			}
+			else if (WebBrowser3.Visible)
+			{
+				object[] argsArray2 = new object[] { url };
+				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
+				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+			}
+			else if (WebBrowser4.Visible)
+			{
+				object[] argsArray3 = new object[] { url };
+				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
+				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+			}
+			else if (WebBrowser5.Visible)
+			{
+				object[] argsArray4 = new object[] { url };
+				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
+				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+			}
+			else if (WebBrowser6.Visible)
+			{
+				object[] argsArray5 = new object[] { url };
+				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
+				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+			}
+			else if (WebBrowser7.Visible)
+			{
+				object[] argsArray6 = new object[] { url };
+				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
+				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+			}
+		}
+
+		private void Button4_Click(System.Object sender, System.EventArgs e)
+		{
+			object url = "http://www.noggin.com/";
+
+			if (WebBrowser1.Visible)
+			{
+				object[] argsArray = new object[] { url };
+				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
+				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+			}
+			else if (WebBrowser2.Visible)
+			{
+				object[] argsArray1 = new object[] { url };
+				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
+				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+			}
+			else if (WebBrowser3.Visible)
+			{
+				object[] argsArray2 = new object[] { url };
+				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
+				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+			}
+			else if (WebBrowser4.Visible)
+			{
+				object[] argsArray3 = new object[] { url };
+				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
+				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+			}
+			else if (WebBrowser5.Visible)
+			{
+				object[] argsArray4 = new object[] { url };
+				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
+				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+			}
+			else if (WebBrowser6.Visible)
+			{
+				object[] argsArray5 = new object[] { url };
+				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
+				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+			}
+			else if (WebBrowser7.Visible)
+			{
+				object[] argsArray6 = new object[] { url };
+				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
+				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+			}
+		}
+
+		private void Button5_Click(System.Object sender, System.EventArgs e)
+		{
+			object url = "http://looneytunes.warnerbros.com/web/homepage/homepage.jsp";
+
+			if (WebBrowser1.Visible)
+			{
+				object[] argsArray = new object[] { url };
+				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
+				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+			}
+			else if (WebBrowser2.Visible)
+			{
+				object[] argsArray1 = new object[] { url };
+				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
+				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+			}
+			else if (WebBrowser3.Visible)
+			{
+				object[] argsArray2 = new object[] { url };
+				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
+				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+			}
+			else if (WebBrowser4.Visible)
+			{
+				object[] argsArray3 = new object[] { url };
+				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
+				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+			}
+			else if (WebBrowser5.Visible)
+			{
+				object[] argsArray4 = new object[] { url };
+				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
+				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+			}
+			else if (WebBrowser6.Visible)
+			{
+				object[] argsArray5 = new object[] { url };
+				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
+				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+			}
+			else if (WebBrowser7.Visible)
+			{
+				object[] argsArray6 = new object[] { url };
+				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
+				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+			}
+		}
+	}
+}

@@ -1,0 +1,4 @@
+namespace KNewB {
+    partial class Form1 {
+    }
+}
