@@ -8,7 +8,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace KNewB
 {
-    [DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
 

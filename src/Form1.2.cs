@@ -2,12 +2,7 @@
 using System;
 using System.Windows.Forms;
 using System.Web;
-using KNBW;
 using KNewB;
-using KNewE;
-using KNewS;
-using KNewT;
-using KNewV;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Resources;
