@@ -71,7 +71,7 @@ namespace KNewB
 			}
 		}
 
-		private void btnGo_Click()
+		private void btnGo_Click(System.Object sender, System.EventArgs e)
 		{
 			if (WebBrowser1.Visible)
 			{
