@@ -21,23 +21,21 @@ namespace KNewB
 			// declare a structure
 			CacheHandle = Access.FindFirstUrlCacheGroup(0, 0, IntPtr.Zero, 0, ref Cache64GroupType, IntPtr.Zero);
 
-			// Error 259 means no more items, so an empty group list ends startup cleanup here and
-			// the entry pass below is skipped too.
-			if (CacheHandle.Equals(IntPtr.Zero) & Marshal.GetLastWin32Error().Equals(259))
+			// Error 259 means no more items: an empty group list skips only the group loop, and
+			// the entry pass below still runs.
+			if (!(CacheHandle.Equals(IntPtr.Zero) & Marshal.GetLastWin32Error().Equals(259)))
 			{
-				return;
-				// no cache present to clear
-			}
-			do
-			{
-				CacheDeleted =  Access.DeleteUrlCacheGroup(Cache64GroupType, 2, IntPtr.Zero);
-				// Error 2 means the group was not found; only then does the loop step to the next
-				// group instead of retrying the same one.
-				if (!CacheDeleted &  Marshal.GetLastWin32Error().Equals(2))
+				do
 				{
-					CacheDeleted =  Access.FindNextUrlCacheGroup(CacheHandle, ref Cache64GroupType, IntPtr.Zero);
-				}
-			} while (!(!CacheDeleted & (Marshal.GetLastWin32Error().Equals(259) | Marshal.GetLastWin32Error().Equals(2))));
+					CacheDeleted =  Access.DeleteUrlCacheGroup(Cache64GroupType, 2, IntPtr.Zero);
+					// Error 2 means the group was not found; only then does the loop step to the next
+					// group instead of retrying the same one.
+					if (!CacheDeleted &  Marshal.GetLastWin32Error().Equals(2))
+					{
+						CacheDeleted =  Access.FindNextUrlCacheGroup(CacheHandle, ref Cache64GroupType, IntPtr.Zero);
+					}
+				} while (!(!CacheDeleted & (Marshal.GetLastWin32Error().Equals(259) | Marshal.GetLastWin32Error().Equals(2))));
+			}
 			// no cache present to clear (anymore)
 			CacheHandle = Access.FindFirstUrlCacheEntry((Conversions.ToString(1)), IntPtr.Zero, ref EntrySize);
 
