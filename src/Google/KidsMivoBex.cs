@@ -428,6 +428,27 @@ namespace KNewB.Google
 
 	}
 
+	[GeneratedCode("System.ServiceModel", "3.0.0.0")]
+	[ServiceContract(Namespace = "urn:GoogleSearch", ConfigurationName = "Google.GoogleSearchPort")]
+	public interface GoogleSearchPort
+	{
+
+		[OperationContract(Action = "urn:GoogleSearchAction", ReplyAction = "*")]
+		[XmlSerializerFormat(Style = OperationFormatStyle.Rpc, SupportFaults = true, Use = OperationFormatUse.Encoded)]
+		[return: MessageParameter(Name = "return")]
+		byte[] doGetCachedPage(string key, string url);
+
+		[OperationContract(Action = "urn:GoogleSearchAction", ReplyAction = "*")]
+		[XmlSerializerFormat(Style = OperationFormatStyle.Rpc, SupportFaults = true, Use = OperationFormatUse.Encoded)]
+		[return: MessageParameter(Name = "return")]
+		string doSpellingSuggestion(string key, string phrase);
+
+		[OperationContract(Action = "urn:GoogleSearchAction", ReplyAction = "*")]
+		[XmlSerializerFormat(Style = OperationFormatStyle.Rpc, SupportFaults = true, Use = OperationFormatUse.Encoded)]
+		[return: MessageParameter(Name = "return")]
+		GoogleSearchResult doGoogleSearch(string key, string q, int start, int maxResults, bool filter, string restrict, bool safeSearch, string lr, string ie, string oe);
+	}
+
 	[DebuggerStepThrough()]
 	[GeneratedCode("System.ServiceModel", "3.0.0.0")]
 	public class GoogleSearchPortClient : ClientBase<GoogleSearchPort>, GoogleSearchPort
