@@ -39,9 +39,11 @@ typedef struct {
 /* What a Find handle walks: the paths of the groups or entries found when it was opened. */
 typedef struct { char **paths; int count, next; } Find;
 
+static int by_path(const void *a, const void *b) { return strcmp(*(char *const *)a, *(char *const *)b); }
+
 static int is_dir(const char *path) { struct stat st; return stat(path, &st) == 0 && S_ISDIR(st.st_mode); }
 
-/* Adds to find the groups (want_dirs) or the entries of folder dir, entries of groups too. */
+/* Adds to find the groups (want_dirs) or the entries of folder dir, entries of groups too, in path order. */
 static void collect(Find *find, const char *dir, int want_dirs, int recurse)
 {
     DIR *d = dir ? opendir(dir) : NULL;
@@ -58,6 +60,7 @@ static void collect(Find *find, const char *dir, int want_dirs, int recurse)
         } else free(path);
     }
     closedir(d);
+    qsort(find->paths, find->count, sizeof(char *), by_path);
 }
 
 static char *read_url(const char *path)
