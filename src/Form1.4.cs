@@ -200,36 +200,34 @@ namespace KNewB
 		}
 		private void PrintToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			if (PrintDialog1.ShowDialog() == DialogResult.OK)
+			// The browser's own print dialog, whose printer and options the print then uses.
+			if (WebBrowser1.Visible == true)
 			{
-				if (WebBrowser1.Visible == true)
-				{
-					WebBrowser1.Print();
-				}
-				else if (WebBrowser2.Visible == true)
-				{
-					WebBrowser2.Print();
-				}
-				else if (WebBrowser3.Visible == true)
-				{
-					WebBrowser3.Print();
-				}
-				else if (WebBrowser4.Visible == true)
-				{
-					WebBrowser4.Print();
-				}
-				else if (WebBrowser5.Visible == true)
-				{
-					WebBrowser5.Print();
-				}
-				else if (WebBrowser6.Visible == true)
-				{
-					WebBrowser6.Print();
-				}
-				else if (WebBrowser7.Visible == true)
-				{
-					WebBrowser7.Print();
-				}
+				WebBrowser1.ShowPrintDialog();
+			}
+			else if (WebBrowser2.Visible == true)
+			{
+				WebBrowser2.ShowPrintDialog();
+			}
+			else if (WebBrowser3.Visible == true)
+			{
+				WebBrowser3.ShowPrintDialog();
+			}
+			else if (WebBrowser4.Visible == true)
+			{
+				WebBrowser4.ShowPrintDialog();
+			}
+			else if (WebBrowser5.Visible == true)
+			{
+				WebBrowser5.ShowPrintDialog();
+			}
+			else if (WebBrowser6.Visible == true)
+			{
+				WebBrowser6.ShowPrintDialog();
+			}
+			else if (WebBrowser7.Visible == true)
+			{
+				WebBrowser7.ShowPrintDialog();
 			}
 		}
 		private void Form1_Load(System.Object sender, System.EventArgs e)
