@@ -45,5 +45,8 @@ namespace KNewB
 
 		[DllImport("wininet.dll", EntryPoint = "DeleteUrlCacheEntryA", SetLastError = true, CharSet = CharSet.Ansi)]
 		public static extern Boolean DeleteUrlCacheEntry([MarshalAs(UnmanagedType.LPStr)] string lpszUrlName);
+
+		[DllImport("wininet.dll", SetLastError = true)]
+		public static extern Boolean FindCloseUrlCache(IntPtr hEnumHandle);
 	}
 }

@@ -35,6 +35,7 @@ namespace KNewB
 						CacheDeleted =  Access.FindNextUrlCacheGroup(CacheHandle, ref Cache64GroupType, IntPtr.Zero);
 					}
 				} while (!(!CacheDeleted & (Marshal.GetLastWin32Error().Equals(259) | Marshal.GetLastWin32Error().Equals(2))));
+				Access.FindCloseUrlCache(CacheHandle);
 			}
 			// no cache present to clear (anymore)
 			CacheHandle = Access.FindFirstUrlCacheEntry((Conversions.ToString(1)), IntPtr.Zero, ref EntrySize);
@@ -85,8 +86,9 @@ namespace KNewB
 				}
 			} while (true);
 
-			// free our buffer
+			// free our buffer and the enumeration handle
 			Marshal.FreeHGlobal(CacheEntryBuffer);
+			Access.FindCloseUrlCache(CacheHandle);
 
 		}
 	}

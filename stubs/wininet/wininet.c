@@ -1,6 +1,6 @@
 /* Stand-in for Windows' wininet.dll, for running KNewB under Mono on Linux.
  *
- * Exports only the six URL cache functions that KNewB's startup cleanup (src/Module1.cs through
+ * Exports only the seven URL cache functions that KNewB's startup cleanup (src/Module1.cs through
  * src/Access.cs) calls. The cache is a folder named by the environment variable WININET_CACHE
  * (unset: an empty cache). Each file in it is a cache entry whose content is its source URL;
  * each subfolder is a cache group, named by its numeric id, holding its own entries.
@@ -17,6 +17,7 @@
 #include <unistd.h>
 
 #define ERROR_FILE_NOT_FOUND 2
+#define ERROR_INVALID_HANDLE 6
 #define ERROR_INSUFFICIENT_BUFFER 122
 #define ERROR_NO_MORE_ITEMS 259
 #define CACHEGROUP_FLAG_FLUSHURL_ONDELETE 2
@@ -184,4 +185,15 @@ int DeleteUrlCacheEntryA(const char *url)
     free(entries.paths);
     errno = deleted ? 0 : ERROR_FILE_NOT_FOUND;
     return deleted;
+}
+
+int FindCloseUrlCache(void *handle)
+{
+    Find *find = (Find *)handle;
+    if (!find) { errno = ERROR_INVALID_HANDLE; return 0; }
+    for (int i = 0; i < find->count; i++) free(find->paths[i]);
+    free(find->paths);
+    free(find);
+    errno = 0;
+    return 1;
 }
