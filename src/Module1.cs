@@ -86,7 +86,7 @@ namespace KNewB
 				}
 			} while (true);
 
-			// free our buffer and the enumeration handle
+			// free our buffer
 			Marshal.FreeHGlobal(CacheEntryBuffer);
 			Access.FindCloseUrlCache(CacheHandle);
 
