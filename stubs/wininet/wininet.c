@@ -40,6 +40,14 @@ typedef struct {
 /* What a Find handle walks: the paths of the groups or entries found when it was opened. */
 typedef struct { char **paths; int count, next; } Find;
 
+/* Frees a handle with the paths it holds. */
+static void free_find(Find *find)
+{
+    for (int i = 0; i < find->count; i++) free(find->paths[i]);
+    free(find->paths);
+    free(find);
+}
+
 static int by_path(const void *a, const void *b) { return strcmp(*(char *const *)a, *(char *const *)b); }
 
 static int is_dir(const char *path) { struct stat st; return stat(path, &st) == 0 && S_ISDIR(st.st_mode); }
@@ -126,7 +134,7 @@ void *FindFirstUrlCacheGroup(DWORD flags, DWORD filter, void *condition, DWORD c
     Find *find = calloc(1, sizeof *find);
     collect(find, getenv("WININET_CACHE"), 1, 0);
     if (next_group(find, group_id)) return find;
-    free(find);
+    free_find(find);
     return NULL;
 }
 
@@ -162,7 +170,7 @@ void *FindFirstUrlCacheEntryA(const char *pattern, INTERNET_CACHE_ENTRY_INFOA *b
     Find *find = calloc(1, sizeof *find);
     collect(find, getenv("WININET_CACHE"), 0, 1);
     if (next_entry(find, buf, size)) return find;
-    free(find);
+    free_find(find);
     return NULL;
 }
 
@@ -191,9 +199,7 @@ int FindCloseUrlCache(void *handle)
 {
     Find *find = (Find *)handle;
     if (!find) { errno = ERROR_INVALID_HANDLE; return 0; }
-    for (int i = 0; i < find->count; i++) free(find->paths[i]);
-    free(find->paths);
-    free(find);
+    free_find(find);
     errno = 0;
     return 1;
 }
