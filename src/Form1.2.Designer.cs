@@ -31,8 +31,17 @@ namespace KNewB
                 foreach (string fn in files)
                 {
                     @string = fn;
-                    System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
-                    System.IO.File.Delete(@string);
+                    try
+                    {
+                        System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
+                        System.IO.File.Delete(@string);
+                    }
+                    catch (System.Exception exception)
+                    {
+                        // A file in use or refused stays; the loop goes on with the others.
+                        ProjectData.SetProjectError(exception);
+                        ProjectData.ClearProjectError();
+                    }
                 }
 
                 arr2.Delete(true);
@@ -64,8 +73,17 @@ namespace KNewB
                 foreach (string fn in files)
                 {
                     @string = fn;
-                    System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
-                    System.IO.File.Delete(@string);
+                    try
+                    {
+                        System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
+                        System.IO.File.Delete(@string);
+                    }
+                    catch (System.Exception exception)
+                    {
+                        // A file in use or refused stays; the loop goes on with the others.
+                        ProjectData.SetProjectError(exception);
+                        ProjectData.ClearProjectError();
+                    }
                 }
 
                 arr2.Delete(true);
@@ -97,8 +115,17 @@ namespace KNewB
                 foreach (string fn in files)
                 {
                     @string = fn;
-                    System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
-                    System.IO.File.Delete(@string);
+                    try
+                    {
+                        System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
+                        System.IO.File.Delete(@string);
+                    }
+                    catch (System.Exception exception)
+                    {
+                        // A file in use or refused stays; the loop goes on with the others.
+                        ProjectData.SetProjectError(exception);
+                        ProjectData.ClearProjectError();
+                    }
                 }
 
                 arr2.Delete(true);
