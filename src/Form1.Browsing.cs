@@ -1,6 +1,4 @@
-using Microsoft.VisualBasic;
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace KNewB
@@ -231,241 +229,171 @@ namespace KNewB
 
 		private void Button1_Click(System.Object sender, System.EventArgs e)
 		{
-			object url = "http://www.nickjr.com/";
+			string url = "http://www.nickjr.com/";
 
 			if (WebBrowser1.Visible)
 			{
-				object[] argsArray = new object[] { url };
-				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
-				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+				WebBrowser1.Navigate(url);
 			}
 			else if (WebBrowser2.Visible)
 			{
-				object[] argsArray1 = new object[] { url };
-				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
-				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+				WebBrowser2.Navigate(url);
 			}
 			else if (WebBrowser3.Visible)
 			{
-				object[] argsArray2 = new object[] { url };
-				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
-				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+				WebBrowser3.Navigate(url);
 			}
 			else if (WebBrowser4.Visible)
 			{
-				object[] argsArray3 = new object[] { url };
-				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
-				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+				WebBrowser4.Navigate(url);
 			}
 			else if (WebBrowser5.Visible)
 			{
-				object[] argsArray4 = new object[] { url };
-				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
-				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+				WebBrowser5.Navigate(url);
 			}
 			else if (WebBrowser6.Visible)
 			{
-				object[] argsArray5 = new object[] { url };
-				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
-				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+				WebBrowser6.Navigate(url);
 			}
 			else if (WebBrowser7.Visible)
 			{
-				object[] argsArray6 = new object[] { url };
-				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
-				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+				WebBrowser7.Navigate(url);
 			}
 		}
 
 		private void Button2_Click(System.Object sender, System.EventArgs e)
 		{
-			object url = "http://pbskids.org/";
+			string url = "http://pbskids.org/";
 
 			if (WebBrowser1.Visible)
 			{
-				object[] argsArray = new object[] { url };
-				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
-				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+				WebBrowser1.Navigate(url);
 			}
 			else if (WebBrowser2.Visible)
 			{
-				object[] argsArray1 = new object[] { url };
-				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
-				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+				WebBrowser2.Navigate(url);
 			}
 			else if (WebBrowser3.Visible)
 			{
-				object[] argsArray2 = new object[] { url };
-				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
-				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+				WebBrowser3.Navigate(url);
 			}
 			else if (WebBrowser4.Visible)
 			{
-				object[] argsArray3 = new object[] { url };
-				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
-				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+				WebBrowser4.Navigate(url);
 			}
 			else if (WebBrowser5.Visible)
 			{
-				object[] argsArray4 = new object[] { url };
-				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
-				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+				WebBrowser5.Navigate(url);
 			}
 			else if (WebBrowser6.Visible)
 			{
-				object[] argsArray5 = new object[] { url };
-				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
-				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+				WebBrowser6.Navigate(url);
 			}
 			else if (WebBrowser7.Visible)
 			{
-				object[] argsArray6 = new object[] { url };
-				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
-				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+				WebBrowser7.Navigate(url);
 			}
 		}
 
 		private void Button3_Click(System.Object sender, System.EventArgs e)
 		{
-			object url = "http://www.sesamestreet.org/home";
+			string url = "http://www.sesamestreet.org/home";
 
 			if (WebBrowser1.Visible)
 			{
-				object[] argsArray = new object[] { url };
-				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
-				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+				WebBrowser1.Navigate(url);
 			}
 			else if (WebBrowser2.Visible)
 			{
-				object[] argsArray1 = new object[] { url };
-				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
-				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+				WebBrowser2.Navigate(url);
 			}
 			else if (WebBrowser3.Visible)
 			{
-				object[] argsArray2 = new object[] { url };
-				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
-				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+				WebBrowser3.Navigate(url);
 			}
 			else if (WebBrowser4.Visible)
 			{
-				object[] argsArray3 = new object[] { url };
-				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
-				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+				WebBrowser4.Navigate(url);
 			}
 			else if (WebBrowser5.Visible)
 			{
-				object[] argsArray4 = new object[] { url };
-				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
-				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+				WebBrowser5.Navigate(url);
 			}
 			else if (WebBrowser6.Visible)
 			{
-				object[] argsArray5 = new object[] { url };
-				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
-				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+				WebBrowser6.Navigate(url);
 			}
 			else if (WebBrowser7.Visible)
 			{
-				object[] argsArray6 = new object[] { url };
-				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
-				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+				WebBrowser7.Navigate(url);
 			}
 		}
 
 		private void Button4_Click(System.Object sender, System.EventArgs e)
 		{
-			object url = "http://www.noggin.com/";
+			string url = "http://www.noggin.com/";
 
 			if (WebBrowser1.Visible)
 			{
-				object[] argsArray = new object[] { url };
-				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
-				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+				WebBrowser1.Navigate(url);
 			}
 			else if (WebBrowser2.Visible)
 			{
-				object[] argsArray1 = new object[] { url };
-				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
-				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+				WebBrowser2.Navigate(url);
 			}
 			else if (WebBrowser3.Visible)
 			{
-				object[] argsArray2 = new object[] { url };
-				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
-				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+				WebBrowser3.Navigate(url);
 			}
 			else if (WebBrowser4.Visible)
 			{
-				object[] argsArray3 = new object[] { url };
-				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
-				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+				WebBrowser4.Navigate(url);
 			}
 			else if (WebBrowser5.Visible)
 			{
-				object[] argsArray4 = new object[] { url };
-				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
-				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+				WebBrowser5.Navigate(url);
 			}
 			else if (WebBrowser6.Visible)
 			{
-				object[] argsArray5 = new object[] { url };
-				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
-				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+				WebBrowser6.Navigate(url);
 			}
 			else if (WebBrowser7.Visible)
 			{
-				object[] argsArray6 = new object[] { url };
-				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
-				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+				WebBrowser7.Navigate(url);
 			}
 		}
 
 		private void Button5_Click(System.Object sender, System.EventArgs e)
 		{
-			object url = "http://looneytunes.warnerbros.com/web/homepage/homepage.jsp";
+			string url = "http://looneytunes.warnerbros.com/web/homepage/homepage.jsp";
 
 			if (WebBrowser1.Visible)
 			{
-				object[] argsArray = new object[] { url };
-				Interaction.CallByName(WebBrowser1, "Navigate", CallType.Method, argsArray);
-				url = RuntimeHelpers.GetObjectValue(argsArray[0]);
+				WebBrowser1.Navigate(url);
 			}
 			else if (WebBrowser2.Visible)
 			{
-				object[] argsArray1 = new object[] { url };
-				Interaction.CallByName(WebBrowser2, "Navigate", CallType.Method, argsArray1);
-				url = RuntimeHelpers.GetObjectValue(argsArray1[0]);
+				WebBrowser2.Navigate(url);
 			}
 			else if (WebBrowser3.Visible)
 			{
-				object[] argsArray2 = new object[] { url };
-				Interaction.CallByName(WebBrowser3, "Navigate", CallType.Method, argsArray2);
-				url = RuntimeHelpers.GetObjectValue(argsArray2[0]);
+				WebBrowser3.Navigate(url);
 			}
 			else if (WebBrowser4.Visible)
 			{
-				object[] argsArray3 = new object[] { url };
-				Interaction.CallByName(WebBrowser4, "Navigate", CallType.Method, argsArray3);
-				url = RuntimeHelpers.GetObjectValue(argsArray3[0]);
+				WebBrowser4.Navigate(url);
 			}
 			else if (WebBrowser5.Visible)
 			{
-				object[] argsArray4 = new object[] { url };
-				Interaction.CallByName(WebBrowser5, "Navigate", CallType.Method, argsArray4);
-				url = RuntimeHelpers.GetObjectValue(argsArray4[0]);
+				WebBrowser5.Navigate(url);
 			}
 			else if (WebBrowser6.Visible)
 			{
-				object[] argsArray5 = new object[] { url };
-				Interaction.CallByName(WebBrowser6, "Navigate", CallType.Method, argsArray5);
-				url = RuntimeHelpers.GetObjectValue(argsArray5[0]);
+				WebBrowser6.Navigate(url);
 			}
 			else if (WebBrowser7.Visible)
 			{
-				object[] argsArray6 = new object[] { url };
-				Interaction.CallByName(WebBrowser7, "Navigate", CallType.Method, argsArray6);
-				url = RuntimeHelpers.GetObjectValue(argsArray6[0]);
+				WebBrowser7.Navigate(url);
 			}
 		}
 	}

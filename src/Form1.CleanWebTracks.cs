@@ -857,22 +857,22 @@ namespace KNewB
 
         private void btnHome_Click(object sender, System.EventArgs e)
         {
-            object Url = "http://www.nickjr.com/games/index.jhtml";
+            string Url = "http://www.nickjr.com/games/index.jhtml";
 
             if (WebBrowser1.Visible)
-                NewLateBinding.LateCall(WebBrowser1, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser1.Navigate(Url);
             else if (WebBrowser2.Visible)
-                NewLateBinding.LateCall(WebBrowser2, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser2.Navigate(Url);
             else if (WebBrowser3.Visible)
-                NewLateBinding.LateCall(WebBrowser3, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser3.Navigate(Url);
             else if (WebBrowser4.Visible)
-                NewLateBinding.LateCall(WebBrowser4, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser4.Navigate(Url);
             else if (WebBrowser5.Visible)
-                NewLateBinding.LateCall(WebBrowser5, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser5.Navigate(Url);
             else if (WebBrowser6.Visible)
-                NewLateBinding.LateCall(WebBrowser6, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser6.Navigate(Url);
             else if (WebBrowser7.Visible)
-                NewLateBinding.LateCall(WebBrowser7, null, "Navigate", new object[] { Url }, null, null, null, true);
+                WebBrowser7.Navigate(Url);
         }
 
         private void btnBack_Click(object sender, System.EventArgs e)

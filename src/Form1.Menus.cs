@@ -8,194 +8,194 @@ namespace KNewB
 	{
 		private void GMailToolStripMenuItem1_Click(System.Object sender, System.EventArgs e)
 		{
-			object strURL = "http://www.gmail.com";
+			string strURL = "http://www.gmail.com";
 			if (WebBrowser1.Visible == true)
 			{
-				WebBrowser1.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser1, new object[]{strURL}, null, null, null);
+				WebBrowser1.Navigate(strURL);
 			}
 			else if (WebBrowser2.Visible == true)
 			{
-				WebBrowser2.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser2, new object[]{strURL}, null, null, null);
+				WebBrowser2.Navigate(strURL);
 			}
 			else if (WebBrowser3.Visible == true)
 			{
-				WebBrowser3.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser3, new object[]{strURL}, null, null, null);
+				WebBrowser3.Navigate(strURL);
 			}
 			else if (WebBrowser4.Visible == true)
 			{
-				WebBrowser4.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser4, new object[]{strURL}, null, null, null);
+				WebBrowser4.Navigate(strURL);
 			}
 			else if (WebBrowser5.Visible == true)
 			{
-				WebBrowser5.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser5, new object[]{strURL}, null, null, null);
+				WebBrowser5.Navigate(strURL);
 			}
 			else if (WebBrowser6.Visible == true)
 			{
-				WebBrowser6.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser6, new object[]{strURL}, null, null, null);
+				WebBrowser6.Navigate(strURL);
 			}
 			else if (WebBrowser7.Visible == true)
 			{
-				WebBrowser7.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser7, new object[]{strURL}, null, null, null);
+				WebBrowser7.Navigate(strURL);
 			}
 		}
 		private void DeliciousToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			object strURL = "http://delicious.com/";
+			string strURL = "http://delicious.com/";
 			if (WebBrowser1.Visible == true)
 			{
-				WebBrowser1.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser1, new object[]{strURL}, null, null, null);
+				WebBrowser1.Navigate(strURL);
 			}
 			else if (WebBrowser2.Visible == true)
 			{
-				WebBrowser2.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser2, new object[]{strURL}, null, null, null);
+				WebBrowser2.Navigate(strURL);
 			}
 			else if (WebBrowser3.Visible == true)
 			{
-				WebBrowser3.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser3, new object[]{strURL}, null, null, null);
+				WebBrowser3.Navigate(strURL);
 			}
 			else if (WebBrowser4.Visible == true)
 			{
-				WebBrowser4.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser4, new object[]{strURL}, null, null, null);
+				WebBrowser4.Navigate(strURL);
 			}
 			else if (WebBrowser5.Visible == true)
 			{
-				WebBrowser5.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser5, new object[]{strURL}, null, null, null);
+				WebBrowser5.Navigate(strURL);
 			}
 			else if (WebBrowser6.Visible == true)
 			{
-				WebBrowser6.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser6, new object[]{strURL}, null, null, null);
+				WebBrowser6.Navigate(strURL);
 			}
 			else if (WebBrowser7.Visible == true)
 			{
-				WebBrowser7.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser7, new object[]{strURL}, null, null, null);
+				WebBrowser7.Navigate(strURL);
 			}
 		}
 		private void MyBookmarksToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			object strURL = "http://www.mybookmarks.com/";
+			string strURL = "http://www.mybookmarks.com/";
 			if (WebBrowser1.Visible == true)
 			{
-				WebBrowser1.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser1, new object[]{strURL}, null, null, null);
+				WebBrowser1.Navigate(strURL);
 			}
 			else if (WebBrowser2.Visible == true)
 			{
-				WebBrowser2.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser2, new object[]{strURL}, null, null, null);
+				WebBrowser2.Navigate(strURL);
 			}
 			else if (WebBrowser3.Visible == true)
 			{
-				WebBrowser3.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser3, new object[]{strURL}, null, null, null);
+				WebBrowser3.Navigate(strURL);
 			}
 			else if (WebBrowser4.Visible == true)
 			{
-				WebBrowser4.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser4, new object[]{strURL}, null, null, null);
+				WebBrowser4.Navigate(strURL);
 			}
 			else if (WebBrowser5.Visible == true)
 			{
-				WebBrowser5.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser5, new object[]{strURL}, null, null, null);
+				WebBrowser5.Navigate(strURL);
 			}
 			else if (WebBrowser6.Visible == true)
 			{
-				WebBrowser6.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser6, new object[]{strURL}, null, null, null);
+				WebBrowser6.Navigate(strURL);
 			}
 			else if (WebBrowser7.Visible == true)
 			{
-				WebBrowser7.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser7, new object[]{strURL}, null, null, null);
+				WebBrowser7.Navigate(strURL);
 			}
 		}
 		private void OnlineFavoritesToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			object strURL = " http://www.onlinefavorites.com/index.html";
+			string strURL = " http://www.onlinefavorites.com/index.html";
 			if (WebBrowser1.Visible == true)
 			{
-				WebBrowser1.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser1, new object[]{strURL}, null, null, null);
+				WebBrowser1.Navigate(strURL);
 			}
 			else if (WebBrowser2.Visible == true)
 			{
-				WebBrowser2.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser2, new object[]{strURL}, null, null, null);
+				WebBrowser2.Navigate(strURL);
 			}
 			else if (WebBrowser3.Visible == true)
 			{
-				WebBrowser3.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser3, new object[]{strURL}, null, null, null);
+				WebBrowser3.Navigate(strURL);
 			}
 			else if (WebBrowser4.Visible == true)
 			{
-				WebBrowser4.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser4, new object[]{strURL}, null, null, null);
+				WebBrowser4.Navigate(strURL);
 			}
 			else if (WebBrowser5.Visible == true)
 			{
-				WebBrowser5.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser5, new object[]{strURL}, null, null, null);
+				WebBrowser5.Navigate(strURL);
 			}
 			else if (WebBrowser6.Visible == true)
 			{
-				WebBrowser6.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser6, new object[]{strURL}, null, null, null);
+				WebBrowser6.Navigate(strURL);
 			}
 			else if (WebBrowser7.Visible == true)
 			{
-				WebBrowser7.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser7, new object[]{strURL}, null, null, null);
+				WebBrowser7.Navigate(strURL);
 			}
 		}
 		private void YattleToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			object strURL = "http://www.yattle.com/";
+			string strURL = "http://www.yattle.com/";
 			if (WebBrowser1.Visible == true)
 			{
-				WebBrowser1.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser1, new object[]{strURL}, null, null, null);
+				WebBrowser1.Navigate(strURL);
 			}
 			else if (WebBrowser2.Visible == true)
 			{
-				WebBrowser2.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser2, new object[]{strURL}, null, null, null);
+				WebBrowser2.Navigate(strURL);
 			}
 			else if (WebBrowser3.Visible == true)
 			{
-				WebBrowser3.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser3, new object[]{strURL}, null, null, null);
+				WebBrowser3.Navigate(strURL);
 			}
 			else if (WebBrowser4.Visible == true)
 			{
-				WebBrowser4.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser4, new object[]{strURL}, null, null, null);
+				WebBrowser4.Navigate(strURL);
 			}
 			else if (WebBrowser5.Visible == true)
 			{
-				WebBrowser5.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser5, new object[]{strURL}, null, null, null);
+				WebBrowser5.Navigate(strURL);
 			}
 			else if (WebBrowser6.Visible == true)
 			{
-				WebBrowser6.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser6, new object[]{strURL}, null, null, null);
+				WebBrowser6.Navigate(strURL);
 			}
 			else if (WebBrowser7.Visible == true)
 			{
-				WebBrowser7.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser7, new object[]{strURL}, null, null, null);
+				WebBrowser7.Navigate(strURL);
 			}
 		}
 		private void MyVmarksToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			object strURL = "http://www.myvmarks.com/";
+			string strURL = "http://www.myvmarks.com/";
 			if (WebBrowser1.Visible == true)
 			{
-				WebBrowser1.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser1, new object[]{strURL}, null, null, null);
+				WebBrowser1.Navigate(strURL);
 			}
 			else if (WebBrowser2.Visible == true)
 			{
-				WebBrowser2.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser2, new object[]{strURL}, null, null, null);
+				WebBrowser2.Navigate(strURL);
 			}
 			else if (WebBrowser3.Visible == true)
 			{
-				WebBrowser3.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser3, new object[]{strURL}, null, null, null);
+				WebBrowser3.Navigate(strURL);
 			}
 			else if (WebBrowser4.Visible == true)
 			{
-				WebBrowser4.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser4, new object[]{strURL}, null, null, null);
+				WebBrowser4.Navigate(strURL);
 			}
 			else if (WebBrowser5.Visible == true)
 			{
-				WebBrowser5.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser5, new object[]{strURL}, null, null, null);
+				WebBrowser5.Navigate(strURL);
 			}
 			else if (WebBrowser6.Visible == true)
 			{
-				WebBrowser6.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser6, new object[]{strURL}, null, null, null);
+				WebBrowser6.Navigate(strURL);
 			}
 			else if (WebBrowser7.Visible == true)
 			{
-				WebBrowser7.GetType().InvokeMember("Navigate", global::System.Reflection.BindingFlags.InvokeMethod, null, WebBrowser7, new object[]{strURL}, null, null, null);
+				WebBrowser7.Navigate(strURL);
 			}
 		}
 		private void PrintToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
