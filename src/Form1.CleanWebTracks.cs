@@ -13,16 +13,15 @@ namespace KNewB
 
         public void DelIECache()
         {
-            string @string;
-            var arr2 = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache));
+            var folder = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache));
 
             ProjectData.ClearProjectError();
 
             try
             {
-                if (!arr2.Exists)
+                if (!folder.Exists)
                 {
-                    arr2.Create();
+                    folder.Create();
                 }
 
                 System.IO.File.SetAttributes(System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache), System.IO.FileAttributes.Normal);
@@ -30,11 +29,10 @@ namespace KNewB
 
                 foreach (string fn in files)
                 {
-                    @string = fn;
                     try
                     {
-                        System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
-                        System.IO.File.Delete(@string);
+                        System.IO.File.SetAttributes(fn, System.IO.FileAttributes.Normal);
+                        System.IO.File.Delete(fn);
                     }
                     catch (System.Exception exception)
                     {
@@ -44,7 +42,7 @@ namespace KNewB
                     }
                 }
 
-                arr2.Delete(true);
+                folder.Delete(true);
             }
             catch (System.Exception exception)
             {
@@ -55,16 +53,15 @@ namespace KNewB
 
         public void DelIECookies()
         {
-            string @string;
-            var arr2 = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Cookies));
+            var folder = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Cookies));
 
             ProjectData.ClearProjectError();
 
             try
             {
-                if (!arr2.Exists)
+                if (!folder.Exists)
                 {
-                    arr2.Create();
+                    folder.Create();
                 }
 
                 System.IO.File.SetAttributes(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Cookies), System.IO.FileAttributes.Normal);
@@ -72,11 +69,10 @@ namespace KNewB
 
                 foreach (string fn in files)
                 {
-                    @string = fn;
                     try
                     {
-                        System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
-                        System.IO.File.Delete(@string);
+                        System.IO.File.SetAttributes(fn, System.IO.FileAttributes.Normal);
+                        System.IO.File.Delete(fn);
                     }
                     catch (System.Exception exception)
                     {
@@ -86,7 +82,7 @@ namespace KNewB
                     }
                 }
 
-                arr2.Delete(true);
+                folder.Delete(true);
             }
             catch (System.Exception exception)
             {
@@ -97,16 +93,15 @@ namespace KNewB
 
         public void DelIEHistory()
         {
-            string @string;
-            var arr2 = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.History));
+            var folder = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.History));
 
             ProjectData.ClearProjectError();
 
             try
             {
-                if (!arr2.Exists)
+                if (!folder.Exists)
                 {
-                    arr2.Create();
+                    folder.Create();
                 }
 
                 System.IO.File.SetAttributes(System.Environment.GetFolderPath(System.Environment.SpecialFolder.History), System.IO.FileAttributes.Normal);
@@ -114,11 +109,10 @@ namespace KNewB
 
                 foreach (string fn in files)
                 {
-                    @string = fn;
                     try
                     {
-                        System.IO.File.SetAttributes(@string, System.IO.FileAttributes.Normal);
-                        System.IO.File.Delete(@string);
+                        System.IO.File.SetAttributes(fn, System.IO.FileAttributes.Normal);
+                        System.IO.File.Delete(fn);
                     }
                     catch (System.Exception exception)
                     {
@@ -128,7 +122,7 @@ namespace KNewB
                     }
                 }
 
-                arr2.Delete(true);
+                folder.Delete(true);
             }
             catch (System.Exception exception)
             {
