@@ -38,7 +38,7 @@ namespace KNewB
 				Access.FindCloseUrlCache(CacheHandle);
 			}
 			// no cache present to clear (anymore)
-			CacheHandle = Access.FindFirstUrlCacheEntry((Conversions.ToString(1)), IntPtr.Zero, ref EntrySize);
+			CacheHandle = Access.FindFirstUrlCacheEntry("1", IntPtr.Zero, ref EntrySize);
 
 			// Same check for entries: with no entry, no buffer is allocated.
 			if (CacheHandle.Equals(IntPtr.Zero) & Marshal.GetLastWin32Error().Equals(259))
@@ -55,7 +55,7 @@ namespace KNewB
 
 			// Restart enumeration but with entry buffer structure
 
-			CacheHandle = Access.FindFirstUrlCacheEntry((Conversions.ToString(1)), CacheEntryBuffer, ref EntrySize);
+			CacheHandle = Access.FindFirstUrlCacheEntry("1", CacheEntryBuffer, ref EntrySize);
 			do
 			{
 				CacheEntry = (Access.INTERNET_CACHE_ENTRY_INFOA)Marshal.PtrToStructure(CacheEntryBuffer, typeof(Access.INTERNET_CACHE_ENTRY_INFOA));
@@ -77,10 +77,9 @@ namespace KNewB
 				{
 					EntrySizeNeeded = EntrySize;
 					// save the new size
-					IntPtr tempPtr = new IntPtr(EntrySizeNeeded);
 					// ReAllocHGlobal may move the block, so the returned pointer must replace the
 					// old one.
-					CacheEntryBuffer = Marshal.ReAllocHGlobal(CacheEntryBuffer, tempPtr); // Resize the buffer
+					CacheEntryBuffer = Marshal.ReAllocHGlobal(CacheEntryBuffer, new IntPtr(EntrySizeNeeded)); // Resize the buffer
 					CacheDeleted = Access.FindNextUrlCacheEntry(CacheHandle, CacheEntryBuffer, ref EntrySize);
 					// Now do the 'missed' one again
 				}
