@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System;
 using System.Windows.Forms;
@@ -10,7 +9,7 @@ namespace KNewB
 		private void SplashScreen1_Load(object sender, System.EventArgs e)
 		{
 			// An empty assembly title falls back to the assembly file name without extension.
-			if (Operators.CompareString(My.MyProject.Application.Info.Title, "", false) != 0)
+			if (!string.IsNullOrEmpty(My.MyProject.Application.Info.Title))
 			{
 				ApplicationTitle.Text = My.MyProject.Application.Info.Title;
 			}
